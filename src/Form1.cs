@@ -1518,9 +1518,9 @@ namespace JalviTec
         {
             if (Paths.Text.Length > 0 && File.Exists(Paths.Text))
             {
-                // Opens the dialog in the file's folder, the text before the last backslash. For
-                // example "C:\logs\agent.log" gives "C:\logs".
-                OpenFile.InitialDirectory = Paths.Text.Remove(Paths.Text.LastIndexOf(@"\")).ToString();
+                // Opens the dialog in the file's folder. For example "C:\logs\agent.log" gives
+                // "C:\logs".
+                OpenFile.InitialDirectory = Path.GetDirectoryName(Paths.Text);
             }
             else if (Paths.Text.Length > 0 && Directory.Exists(Paths.Text))
             {
@@ -1541,7 +1541,7 @@ namespace JalviTec
             if (Paths.Text.Length > 0 && File.Exists(Paths.Text))
             {
                 // The same folder rule as GetFile_Click applies when the box holds a file path.
-                OpenFolder.SelectedPath = Paths.Text.Remove(Paths.Text.LastIndexOf(@"\")).ToString();
+                OpenFolder.SelectedPath = Path.GetDirectoryName(Paths.Text);
             }
             else if (Paths.Text.Length > 0 && Directory.Exists(Paths.Text))
             {

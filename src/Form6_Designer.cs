@@ -255,6 +255,7 @@ namespace JalviTec
             this.FileText.TabIndex = 11;
             this.Tips.SetToolTip(this.FileText, "Search By Log File. Search Must Be 5 Letters Or More. Uses The \'Contains\' Functi" +
         "on. Is Case Sensitive.");
+            this.FileText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FileText_KeyDown);
             // 
             // TypeText
             // 
@@ -270,6 +271,7 @@ namespace JalviTec
             this.TypeText.TabIndex = 12;
             this.Tips.SetToolTip(this.TypeText, "Search By Error Type. Search Must Be 5 Letters Or More. Uses The \'Contains\' Func" +
         "tion. Is Case Sensitive.");
+            this.TypeText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TypeText_KeyDown);
             // 
             // Clear
             // 

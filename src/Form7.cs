@@ -115,7 +115,7 @@ namespace JalviTec
 
                     //File
                     string BeforeSID = Line.Substring(0, Line.IndexOf("$$$"));
-                    string OnlyFile = BeforeSID.Substring(BeforeSID.LastIndexOf(@"\") + 1);
+                    string OnlyFile = Path.GetFileName(BeforeSID);
 
                     //Adds The File To Our List
                     if (!(FilesList.Contains(OnlyFile + "@@")))
