@@ -112,6 +112,7 @@ namespace JalviTec
             this.GroupCombo.Sorted = true;
             this.GroupCombo.TabIndex = 2;
             this.GroupCombo.TextChanged += new System.EventHandler(this.GroupCombo_TextChanged);
+            this.GroupCombo.SelectedIndexChanged += new System.EventHandler(this.GroupCombo_TextChanged);
             // 
             // ShowSolution
             // 
