@@ -23,17 +23,18 @@ namespace JalviTec
         /// </summary>
         static public string ProgFileFolder = @"c:\program files\We! Analyze";
         /// <summary>
-        /// Colons are stripped from the path and from the key used in WriteFile. For a selection of
+        /// Colons, and the backslashes the callers put before brackets, are stripped from the path
+        /// and from the key used in WriteFile. For a selection of
         /// "FATAL:" this gives ErrorType "FATAL" and FilePATH "c:\program files\We!
         /// Analyze\FATAL.html". In this file FilePATH is read only by the change test in
         /// CheckFiles_Tick.
         /// </summary>
-        public static string FilePATH = ProgFileFolder + @"\" + Form3.ErrorTypeToSolution.Replace(":", "") + ".html";
+        public static string FilePATH = ProgFileFolder + @"\" + Form3.ErrorTypeToSolution.Replace(":", "").Replace(@"\", "") + ".html";
         /// <summary>
-        /// ErrorType is the key WriteFile matches against. It is colon-free and compared exactly,
-        /// with case and spaces included.
+        /// ErrorType is the key WriteFile matches against. It is colon- and backslash-free and
+        /// compared exactly, with case and spaces included.
         /// </summary>
-        public static string ErrorType = Form3.ErrorTypeToSolution.Replace(":", "");
+        public static string ErrorType = Form3.ErrorTypeToSolution.Replace(":", "").Replace(@"\", "");
 
         public Form9()
         {
@@ -110,16 +111,16 @@ namespace JalviTec
         private void CheckFiles_Tick(object sender, EventArgs e)
         {
             //if the errortype changed
-            if(Form3.ErrorTypeToSolution.Replace(":","") != ErrorType && FilePATH != ProgFileFolder + @"\" + Form3.ErrorTypeToSolution.Replace(":","") + ".html")
+            if(Form3.ErrorTypeToSolution.Replace(":","").Replace(@"\","") != ErrorType && FilePATH != ProgFileFolder + @"\" + Form3.ErrorTypeToSolution.Replace(":","").Replace(@"\","") + ".html")
             {
                 // Example: with "FATAL" stored and "Ping failed:" selected, ErrorType becomes
                 // "Ping failed".
-                ErrorType = Form3.ErrorTypeToSolution.Replace(":","");//Update errortype
+                ErrorType = Form3.ErrorTypeToSolution.Replace(":","").Replace(@"\","");//Update errortype
                 // Both fields are updated before the page is written, so WriteFile uses the new
                 // key and the next tick sees no change. The page is built once per change, not on
                 // every tick. Because they are updated outside the try, a failed rebuild is not
                 // retried until the selection changes again.
-                FilePATH = ProgFileFolder + @"\"+ Form3.ErrorTypeToSolution.Replace(":","") + ".html";
+                FilePATH = ProgFileFolder + @"\"+ Form3.ErrorTypeToSolution.Replace(":","").Replace(@"\","") + ".html";
                 try
                 {
                     // Same order as in Form9_Load: the previous page is deleted before TempPath is
@@ -150,7 +151,7 @@ namespace JalviTec
         }
         /// <summary>
         /// Appends the solution HTML for ErrorType to FilePath. Keys are compared with ==, so they
-        /// must match the colon-free selection exactly, case and spaces included. The keys are
+        /// must match the stripped selection exactly, case and spaces included. The keys are
         /// distinct, so at most one resource is written. When nothing matches, the file stays empty
         /// and the callers substitute __Empty. A new error type needs its own key and resource
         /// here, or it gets the __Empty page.
