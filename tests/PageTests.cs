@@ -36,6 +36,22 @@ namespace WeAnalyze.Tests
         }
 
         [Fact]
+        public void ChoosingAGroupNarrowsTheErrorList()
+        {
+            Ui.Run(() =>
+            {
+                Form1.ErrorFromConsole = "";
+                var form11 = new Form11();
+                form11.Show();
+                Ui.Field<ComboBox>(form11, "GroupCombo").SelectedItem = "Database Errors";
+                var items = Ui.Field<ComboBox>(form11, "ErrorCombo").Items.Cast<string>().ToArray();
+                Assert.Contains("ORA Exception", items);
+                Assert.DoesNotContain("FATAL", items);
+                form11.Close();
+            });
+        }
+
+        [Fact]
         public void OneArgumentStartOpensThatErrorsPage()
         {
             var temp = Ui.TempFolder();
@@ -69,13 +85,17 @@ namespace WeAnalyze.Tests
         {
             Ui.Run(() =>
             {
-                var log = Ui.WriteLog(Ui.TempFolder(), "solution.log", "ERROR ORA-00942: table", "custom12 line");
-                var form3 = Ui.Scan(log, "custom12", "ORAConnector");
+                var log = Ui.WriteLog(Ui.TempFolder(), "solution.log", "ERROR ORA-00942: table", "custom12 line", "[ERROR] [lookupByName] Cannot find information for host1");
+                var form3 = Ui.Scan(log, "custom12", "ORAConnector", "DNSIssues");
+                var types = Ui.Rows(form3.DataViewer).Select(r => r.Type).ToList();
 
-                Ui.MenuOnRow(form3, form3.DataViewer, 0, "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
-                Assert.Equal(Resources.ORA_Exceptions, File.ReadAllText(Form9.TempPath));
+                Ui.MenuOnRow(form3, form3.DataViewer, types.FindIndex(t => t.StartsWith("ORA")), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
+                Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources.ORA_Exceptions);
 
-                Ui.MenuOnRow(form3, form3.DataViewer, 1, "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
+                Ui.MenuOnRow(form3, form3.DataViewer, types.IndexOf("[lookupByName] Cannot find information for"), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
+                Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources._lookupByName__Cannot_find_information_for);
+
+                Ui.MenuOnRow(form3, form3.DataViewer, types.IndexOf("custom12"), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
                 Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources.__Empty);
                 foreach (var form in Application.OpenForms.OfType<Form9>().ToArray()) form.Close();
             });
