@@ -89,14 +89,14 @@ namespace WeAnalyze.Tests
                 var form3 = Ui.Scan(log, "custom12", "ORAConnector", "DNSIssues");
                 var types = Ui.Rows(form3.DataViewer).Select(r => r.Type).ToList();
 
-                Ui.MenuOnRow(form3, form3.DataViewer, types.FindIndex(t => t.StartsWith("ORA")), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
-                Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources.ORA_Exceptions);
-
-                Ui.MenuOnRow(form3, form3.DataViewer, types.IndexOf("[lookupByName] Cannot find information for"), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
-                Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources._lookupByName__Cannot_find_information_for);
-
-                Ui.MenuOnRow(form3, form3.DataViewer, types.IndexOf("custom12"), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
-                Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == Resources.__Empty);
+                void ShowsPage(string type, string page)
+                {
+                    Ui.MenuOnRow(form3, form3.DataViewer, types.FindIndex(t => t.StartsWith(type)), "findASolutionsForThisErrorTypeToolStripMenuItem_Click");
+                    Ui.WaitFor(() => File.Exists(Form9.TempPath) && File.ReadAllText(Form9.TempPath) == page);
+                }
+                ShowsPage("ORA", Resources.ORA_Exceptions);
+                ShowsPage("[lookupByName]", Resources._lookupByName__Cannot_find_information_for);
+                ShowsPage("custom12", Resources.__Empty);
                 foreach (var form in Application.OpenForms.OfType<Form9>().ToArray()) form.Close();
             });
         }
