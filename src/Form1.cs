@@ -2,6 +2,7 @@ namespace JalviTec
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Windows.Forms;
     using System.IO;
 
@@ -33,10 +34,10 @@ namespace JalviTec
         public static Double EPSSUM = 0;
         public static int EPSCount = 0;
         /// <summary>
-        /// Starts at 1000 and is reset to 1000 by ClearData, so it only drops for samples below
-        /// 1000.
+        /// Starts at double.MaxValue and is reset to it by ClearData, so the first sample replaces
+        /// it.
         /// </summary>
-        public static Double LowestEPS = 1000;
+        public static Double LowestEPS = double.MaxValue;
         public static Double HighestEPS = 0;
         public static int ScanStatus = 0;
         public static int CloseApp = 0;
@@ -1573,11 +1574,11 @@ namespace JalviTec
                 }
                 // FileShare.ReadWrite lets the file be opened while another process still has it
                 // open for writing.
-                FileStream MyLogFile = new FileStream(SourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                using FileStream MyLogFile = new FileStream(SourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 // Passing true makes the reader pick the encoding from a byte order mark when the
                 // file has one.
-                StreamReader ReadingLogFile = new StreamReader(MyLogFile, true);
+                using StreamReader ReadingLogFile = new StreamReader(MyLogFile, true);
                 //   Scan All Searches And Move To MatchesFound
                 string CurrentLine;
                 string[] WhatToSearchArray = WhatToSearch.ToArray();
@@ -1609,11 +1610,11 @@ namespace JalviTec
 
                         // This check runs only after a term that did not match, so cancelling,
                         // Form2.CloseState above 1 or CloseApp set all end the scan at the next
-                        // non-matching term. The return skips the stream closing and the Progress
-                        // update below.
+                        // non-matching term. The return skips the Progress update below, and the
+                        // using declarations still close the file.
                         if (RunningFileSearch.CancellationPending || Form2.CloseState > 1 || CloseApp > 0)
                         {
-                            e.Cancel.Equals(true);
+                            e.Cancel = true;
                             return;
                         }
                     }
@@ -1621,30 +1622,30 @@ namespace JalviTec
                     if (!LineMatched && EPSAvg.Checked)// Calculate EPS Data
                     {
                         // The rate is the text between "Eps=" and ", Evts=". For example
-                        // "Eps=12.5, Evts=300" gives 12.5. Text that does not parse as a number
-                        // throws and ends the scan through the catch below.
+                        // "Eps=12.5, Evts=300" gives 12.5, whatever the machine's decimal separator.
+                        // Text that does not parse as a number throws and ends the scan through the
+                        // catch below.
                         if (CurrentLine.Contains("Eps=") && CurrentLine.Contains(", Evts="))
                         {
-                            double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf(", Evts=") - CurrentLine.IndexOf("Eps=") - 4));
+                            double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf(", Evts=") - CurrentLine.IndexOf("Eps=") - 4), CultureInfo.InvariantCulture);
                             EPSSUM += StatsSUM;
                             EPSCount += 1;
                             if (StatsSUM > HighestEPS)
                             {
                                 HighestEPS = StatsSUM;
                             }
-                            // LowestEPS starts at 1000 from ClearData, so it only moves for
-                            // samples below 1000. When no line has "Eps=" it stays at 1000, and
-                            // EPSCount stays at 0.
+                            // LowestEPS starts at double.MaxValue from ClearData, so the first
+                            // sample sets it. When no line has "Eps=", EPSCount stays at 0.
                             if (StatsSUM < LowestEPS)
                             {
                                 LowestEPS = StatsSUM;
                             }
                         }
-                        else if (CurrentLine.Contains("Eps="))
+                        else if (CurrentLine.Contains("Eps=") && CurrentLine.IndexOf("}", CurrentLine.IndexOf("Eps=")) > 0)
                         {
-                            // Without ", Evts=" the rate runs up to the first "}" in the line. For
-                            // example "{Eps=7}" gives 7.
-                            double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf("}") - CurrentLine.IndexOf("Eps=") - 4));
+                            // Without ", Evts=" the rate runs up to the first "}" after "Eps=". For
+                            // example "{Eps=7}" gives 7. A line with no "}" after it is no sample.
+                            double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf("}", CurrentLine.IndexOf("Eps=")) - CurrentLine.IndexOf("Eps=") - 4), CultureInfo.InvariantCulture);
                             EPSSUM += StatsSUM;
                             EPSCount += 1;
                             if (StatsSUM > HighestEPS)
@@ -1753,8 +1754,8 @@ namespace JalviTec
                         FirstFiles.Add(F);
                     }
                     SourceFile = F;
-                    FileStream MyLogFile = new FileStream(SourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                    StreamReader ReadingLogFile = new StreamReader(MyLogFile, true);
+                    using FileStream MyLogFile = new FileStream(SourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using StreamReader ReadingLogFile = new StreamReader(MyLogFile, true);
                     string CurrentLine;
                     // The term list is copied once per file, and the matching rules are the same
                     // as in RunningFileSearch_DoWork.
@@ -1778,7 +1779,7 @@ namespace JalviTec
 
                             if (RunningFolderSearch.CancellationPending || Form2.CloseState > 1 || CloseApp > 0)
                             {
-                                e.Cancel.Equals(true);
+                                e.Cancel = true;
                                 return;
                             }
                         }
@@ -1786,7 +1787,7 @@ namespace JalviTec
                         {
                             if (CurrentLine.Contains("Eps=") && CurrentLine.Contains(", Evts="))
                             {
-                                double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf(", Evts=") - CurrentLine.IndexOf("Eps=") - 4));
+                                double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf(", Evts=") - CurrentLine.IndexOf("Eps=") - 4), CultureInfo.InvariantCulture);
                                 EPSSUM += StatsSUM;
                                 EPSCount += 1;
                                 if (StatsSUM > HighestEPS)
@@ -1798,9 +1799,9 @@ namespace JalviTec
                                     LowestEPS = StatsSUM;
                                 }
                             }
-                            else if (CurrentLine.Contains("Eps="))
+                            else if (CurrentLine.Contains("Eps=") && CurrentLine.IndexOf("}", CurrentLine.IndexOf("Eps=")) > 0)
                             {
-                                double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf("}") - CurrentLine.IndexOf("Eps=") - 4));
+                                double StatsSUM = Convert.ToDouble(CurrentLine.Substring(CurrentLine.IndexOf("Eps=") + 4, CurrentLine.IndexOf("}", CurrentLine.IndexOf("Eps=")) - CurrentLine.IndexOf("Eps=") - 4), CultureInfo.InvariantCulture);
                                 EPSSUM += StatsSUM;
                                 EPSCount += 1;
                                 if (StatsSUM > HighestEPS)
@@ -2802,7 +2803,7 @@ namespace JalviTec
 
         /// <summary>
         /// Resets the per-scan state before a new scan and after returning from results. LowestEPS
-        /// goes back to 1000 so that any real sample below it replaces it.
+        /// goes back to double.MaxValue so that the first real sample replaces it.
         /// </summary>
         private void ClearData()
         {
@@ -2818,7 +2819,7 @@ namespace JalviTec
             CountOfFiles = 0;
             EPSSUM = 0;
             EPSCount = 0;
-            LowestEPS = 1000;
+            LowestEPS = double.MaxValue;
             HighestEPS = 0;
             ConnectorVersion = "Unknown";
         }

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -69,13 +73,45 @@ namespace WeAnalyze.Tests
             Ui.Run(() =>
             {
                 var log = Ui.WriteLog(Ui.TempFolder(), "eps.log",
-                    "{Eps=7}", "Eps=12.5, Evts=300", "Eps=20, Evts=5", "FATAL {Eps=900}");
-                Ui.Scan(log, "", "FatalBox");
+                    "{Eps=7}", "Eps=12.5, Evts=300", "Eps=3 without a brace", "Eps=20, Evts=5", "FATAL {Eps=900}");
+                // A culture with a decimal comma must still read the logs' decimal points.
+                CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+                try { Ui.Scan(log, "", "FatalBox"); }
+                finally { CultureInfo.DefaultThreadCurrentCulture = null; }
 
+                Assert.Equal(0, Form1.ErrorOccured);
                 Assert.Equal(39.5, Form1.EPSSUM);
                 Assert.Equal(3, Form1.EPSCount);
                 Assert.Equal(20, Form1.HighestEPS);
                 Assert.Equal(7, Form1.LowestEPS);
+            });
+        }
+
+        [Fact]
+        public void ScanStoppedAtTheHitLimitReleasesTheLogFile()
+        {
+            Ui.Run(() =>
+            {
+                var folder = Ui.TempFolder();
+                var log = Ui.WriteLog(folder, "agent.log", Enumerable.Repeat("FATAL x", 5000).Concat(new[] { "INFO after the limit" }).ToArray());
+                bool Open()
+                {
+                    var listing = Process.Start(new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { UseShellExecute = false, RedirectStandardOutput = true });
+                    return listing.StandardOutput.ReadToEnd().Contains("-> " + log + "\n");
+                }
+
+                // Checked as each worker completes, before a later garbage collection could close the file.
+                var openAfter = new List<bool>();
+                RunWorkerCompletedEventHandler check = (s, e) => openAfter.Add(Open());
+                Ui.Field<BackgroundWorker>(Ui.Main, "RunningFileSearch").RunWorkerCompleted += check;
+                Ui.Field<BackgroundWorker>(Ui.Main, "RunningFolderSearch").RunWorkerCompleted += check;
+                Ui.Field<CheckBox>(Ui.Main, "OverFiveThousand").Checked = true;
+                Ui.Scan(log, "", "FatalBox");
+                Assert.Equal(5000, Form1.Hits);
+                Ui.Scan(folder, "", "FatalBox");
+                Ui.Field<BackgroundWorker>(Ui.Main, "RunningFileSearch").RunWorkerCompleted -= check;
+                Ui.Field<BackgroundWorker>(Ui.Main, "RunningFolderSearch").RunWorkerCompleted -= check;
+                Assert.Equal(new[] { false, false }, openAfter);
             });
         }
 
