@@ -1472,7 +1472,7 @@ namespace JalviTec
             CountOfFiles = 0;
             if (CustomSearch.Text.EndsWith(";"))
             {
-                CustomSearch.Text.Remove(CustomSearch.Text.LastIndexOf(";"), 1);
+                CustomSearch.Text = CustomSearch.Text.Remove(CustomSearch.Text.LastIndexOf(";"), 1);
             }
             // A path that is an existing file goes to the file worker, and anything else is tried
             // as a folder. The custom expression must be empty or at least 5 characters, so 1 to 4
@@ -1548,13 +1548,11 @@ namespace JalviTec
             {
                 OpenFolder.SelectedPath = Paths.Text;
             }
-            OpenFolder.ShowDialog();
-            if (OpenFolder.SelectedPath.ToString().Length > 0)
+            if (OpenFolder.ShowDialog() == DialogResult.OK && OpenFolder.SelectedPath.ToString().Length > 0)
             {
                 Paths.Text = OpenFolder.SelectedPath.ToString();
             }
-            // Clearing SelectedPath means a cancelled dialog on the next call reports an empty
-            // path and leaves Paths unchanged.
+            // A cancelled dialog leaves Paths unchanged, even when SelectedPath was preset above.
             OpenFolder.SelectedPath = "";
         }
 
