@@ -534,9 +534,9 @@ namespace JalviTec
             if (Form1.MatchesFound.Count == 5000 || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
 
             string SyslogTargetIPSummary = Form1.SyslogIP;
-            // The summary uses fixed severity 11, while the per-line events below range from 2 to
-            // 10. Field values are inserted as they are.
-            string MessageSyslogSummary = "CEF:0|Example Labs|We! Analyze|" + Version + "|We! Analyze Analysis Summary|We! Analyze Analysis Summary|11|fname=" + Form1.OriginalPath + " start=" + StartUnix + " end=" + EndUnix + " cs1=" + Form1.AgentName + " cs1Label=SmartConnector Name cs2=" + AnalysisID + " cs2Label=Analysis ID cs3=" + TimeDiff + " cs3Label=Analysis Time cs4=" + Form1.TotalSize + "MB cs4Label=Total Size cs5=" + CheckEPSLength + " cs5Label=Average EPS cs6=" + StoppedByLimitReached + " cs6Label=Analysis Stopped cn1=" + Form1.Hits + " cn1Label=Hits cn2=" + Form1.CountOfFiles + " cn2Label=Files Analyzed";
+            // The summary uses fixed severity 10, the top of the CEF range, while the per-line
+            // events below range from 2 to 10. Path and name are escaped as CEF values.
+            string MessageSyslogSummary = "CEF:0|Example Labs|We! Analyze|" + Version + "|We! Analyze Analysis Summary|We! Analyze Analysis Summary|10|fname=" + CefValue(Form1.OriginalPath) + " start=" + StartUnix + " end=" + EndUnix + " cs1=" + CefValue(Form1.AgentName) + " cs1Label=SmartConnector Name cs2=" + AnalysisID + " cs2Label=Analysis ID cs3=" + TimeDiff + " cs3Label=Analysis Time cs4=" + Form1.TotalSize + "MB cs4Label=Total Size cs5=" + CheckEPSLength + " cs5Label=Average EPS cs6=" + StoppedByLimitReached + " cs6Label=Analysis Stopped cn1=" + Form1.Hits + " cn1Label=Hits cn2=" + Form1.CountOfFiles + " cn2Label=Files Analyzed";
             SendSyslog(SyslogTargetIPSummary, MessageSyslogSummary);
 
             for (int i = DataViewer.Rows.Count - 1, n = 0; n < i; n++)
@@ -584,11 +584,28 @@ namespace JalviTec
 
                     string SyslogTargetIP = Form1.SyslogIP;
                     // The Error Type column serves as both the CEF signature ID and the event
-                    // name.
-                    string MessageSyslog = "CEF:0|Example Labs|We! Analyze|" + Version + "|" + DataViewer.Rows[n].Cells[2].Value.ToString() + "|" + DataViewer.Rows[n].Cells[2].Value.ToString() + "|" + EventLevel + "|fname=" + DataViewer.Rows[n].Cells[1].Value.ToString() + " msg=" + DataViewer.Rows[n].Cells[3].Value.ToString() + " cs2=" + AnalysisID + " cs2Label=Analysis ID start=" + StartUnix + " end=" + EndUnix + " cs1=" + Form1.AgentName + " cs1Label=SmartConnector Name";
+                    // name. Header fields and values are escaped the CEF way.
+                    string MessageSyslog = "CEF:0|Example Labs|We! Analyze|" + Version + "|" + CefHeader(DataViewer.Rows[n].Cells[2].Value.ToString()) + "|" + CefHeader(DataViewer.Rows[n].Cells[2].Value.ToString()) + "|" + EventLevel + "|fname=" + CefValue(DataViewer.Rows[n].Cells[1].Value.ToString()) + " msg=" + CefValue(DataViewer.Rows[n].Cells[3].Value.ToString()) + " cs2=" + AnalysisID + " cs2Label=Analysis ID start=" + StartUnix + " end=" + EndUnix + " cs1=" + CefValue(Form1.AgentName) + " cs1Label=SmartConnector Name";
                     SendSyslog(SyslogTargetIP, MessageSyslog);
                 }
             }
+        }
+
+        /// <summary>
+        /// A CEF header field escapes the backslash and the pipe.
+        /// </summary>
+        private static string CefHeader(string Field)
+        {
+            return Field.Replace(@"\", @"\\").Replace("|", @"\|");
+        }
+
+        /// <summary>
+        /// A CEF extension value escapes the backslash and the equals sign, and writes line breaks
+        /// as \r and \n.
+        /// </summary>
+        private static string CefValue(string Value)
+        {
+            return Value.Replace(@"\", @"\\").Replace("=", @"\=").Replace("\r", @"\r").Replace("\n", @"\n");
         }
 
         private void changetextbox_Tick(object sender, EventArgs e)

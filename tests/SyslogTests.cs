@@ -33,12 +33,12 @@ namespace WeAnalyze.Tests
             var summary = Assert.Single(messages, m => m.Contains("|We! Analyze Analysis Summary|"));
             Assert.Contains(" cn1=2 ", summary);
             Assert.Contains(" cs1=" + agentName + " ", summary);
-            Assert.Contains(messages, m => m.Contains("|FATAL|FATAL|10|") && m.Contains("msg=ERROR FATAL broken"));
+            Assert.Contains(messages, m => m.Contains("|FATAL|FATAL|10|") && m.Contains(@"msg=ERROR FATAL broken a\=b\\c "));
             Assert.Contains(messages, m => m.Contains("|Using agent time as device time|Using agent time as device time|2|") && m.Contains(" cs1=" + agentName + " "));
             Assert.Equal(3, messages.Count);
         }
 
-        static string TwoHitLog() => Ui.WriteLog(Ui.TempFolder(), "agent.log", "ERROR FATAL broken", "INFO Using agent time as device time", "INFO fine");
+        static string TwoHitLog() => Ui.WriteLog(Ui.TempFolder(), "agent.log", @"ERROR FATAL broken a=b\c", "INFO Using agent time as device time", "INFO fine");
 
         [Fact]
         public void SendResultsBySyslogDeliversSummaryAndOneEventPerHit()
