@@ -213,7 +213,7 @@ namespace JalviTec
                 if (SearchTextMatch.Length.Equals(0)) SearchTextMatch = Regex.Match(SearchText, @"FATAL|CLI Driver|ODBC SQL Server Driver");
 
                 // Starting a URL as the process file name opens it in the default browser.
-                GoogleIt.StartInfo.FileName = "http://www.google.co.il/search?q=" + SearchTextMatch.Value.ToString();
+                GoogleIt.StartInfo.FileName = "http://www.google.co.il/search?q=" + Uri.EscapeDataString(SearchTextMatch.Value.ToString());
                 GoogleIt.Start();
             }
             catch (Exception error)
@@ -232,8 +232,8 @@ namespace JalviTec
                 Match SearchTextMatch = Regex.Match(SearchText, RegexToSearchObject);
                 if (SearchTextMatch.Length.Equals(0)) SearchTextMatch = Regex.Match(SearchText, @"FATAL|CLI Driver|ODBC SQL Server Driver");
 
-                // Only spaces are percent-encoded in the query.
-                ArcSightIt.StartInfo.FileName = "https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + SearchTextMatch.Value.ToString().Replace(" ", "%20");
+                // The query is URL-encoded, as in the search above.
+                ArcSightIt.StartInfo.FileName = "https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + Uri.EscapeDataString(SearchTextMatch.Value.ToString());
                 ArcSightIt.Start();
             }
             catch (Exception error)

@@ -461,7 +461,7 @@ namespace JalviTec
                     GoogleItError = Regex.Match(CurError, "FATAL|CLI Driver|ODBC SQL Server Driver");
                 }
 
-                GoogleItP.StartInfo.FileName = "http://www.google.co.il/search?q=" + GoogleItError.Value.ToString();
+                GoogleItP.StartInfo.FileName = "http://www.google.co.il/search?q=" + Uri.EscapeDataString(GoogleItError.Value.ToString());
                 // Starting a URL as the file name opens it in the default browser.
                 GoogleItP.Start();
             }
@@ -487,8 +487,8 @@ namespace JalviTec
                     GoogleItError = Regex.Match(CurError, "FATAL|CLI Driver|ODBC SQL Server Driver");
                 }
 
-                // Spaces are sent as %20 here, while the other search passes the text unencoded.
-                GoogleItP.StartInfo.FileName = @"https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + GoogleItError.Value.ToString().Replace(" ", "%20");
+                // The query is URL-encoded, as in the search above.
+                GoogleItP.StartInfo.FileName = @"https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + Uri.EscapeDataString(GoogleItError.Value.ToString());
                 GoogleItP.Start();
             }
             catch (Exception ex)
