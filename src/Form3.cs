@@ -307,12 +307,14 @@ namespace JalviTec
             {
                 if (saveFile.FileName.Length != 0)
                 {
+                    // The dialog has already confirmed replacing an existing file.
+                    File.Delete(saveFile.FileName);
                     for (int i = DataViewer.Rows.Count - 1, n = 0; n < i; n++)
                     {
                         if (!DataViewer.Rows[n].Cells[1].Value.ToString().Length.Equals(0))
                         {
-                            // Lines are appended, so saving to an existing file adds to it. The
-                            // file is opened and closed once per line.
+                            // Lines are appended to the new file. The file is opened and closed
+                            // once per line.
                             WritingToSavedFile(saveFile.FileName, (DataViewer.Rows[n].Cells[1].Value.ToString() + " , " + DataViewer.Rows[n].Cells[3].Value.ToString()));
                         }
                     }

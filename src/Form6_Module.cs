@@ -266,6 +266,9 @@ namespace JalviTec
                 //Writing To File
                 if (SavingFile.FileName.Length != 0)
                 {
+                    // The dialog has already confirmed replacing an existing file, so its old
+                    // content goes before the rows are appended.
+                    File.Delete(SavingFile.FileName);
                     // The loop stops one row short of Count, so with Count 4, rows 0 to 2 are
                     // written. Each line written is "file , matched line". SID and type are left
                     // out, and rows with an empty file name are skipped.
@@ -290,8 +293,8 @@ namespace JalviTec
         //Writing To Saved File
         private void WritingToSavedFile(string PathToSaveTo, string LineToWrite)
         {
-            // The file is opened in append mode for every line, so an existing file is added to,
-            // not replaced. Each row opens and closes the file once.
+            // The file is opened in append mode for every line, after SavingFile_FileOk has
+            // removed any old file. Each row opens and closes the file once.
             StreamWriter WritingFile = new StreamWriter(PathToSaveTo, true);
             WritingFile.WriteLine(LineToWrite);
             WritingFile.Close();

@@ -111,7 +111,9 @@ namespace JalviTec
                     {
                         ErrorList.Add(AfterSID);
                     }
-                    AllErrors = AllErrors + AfterSID;
+                    // Each occurrence stands between line breaks, which no error text holds, so an
+                    // error is counted only where it stands whole.
+                    AllErrors = AllErrors + "\n" + AfterSID + "\n";
 
                     //File
                     string BeforeSID = Line.Substring(0, Line.IndexOf("$$$"));
@@ -122,9 +124,10 @@ namespace JalviTec
                     {
                         FilesList.Add(OnlyFile + "@@");
                     }
-                    // The trailing "@@" ends each name, so a name that is the start of another,
-                    // such as "a.log" against "a.log.1", is not counted inside it.
-                    AllFiles = AllFiles + OnlyFile + "@@";
+                    // The leading line break and the trailing "@@" bound each name, so a name that
+                    // is the start or the end of another, such as "a.log" against "a.log.1" or
+                    // "my_a.log", is not counted inside it.
+                    AllFiles = AllFiles + "\n" + OnlyFile + "@@";
 
                     //Finds The SID
                     string SIDHourDate = Line.Substring(Line.IndexOf("$$$") + 3, Line.IndexOf("@@@@@") - Line.IndexOf("$$$") - 3);
@@ -173,7 +176,7 @@ namespace JalviTec
                 {
                     // The error text is escaped because it may contain regex metacharacters such
                     // as brackets or parentheses.
-                    System.Text.RegularExpressions.MatchCollection EStats = System.Text.RegularExpressions.Regex.Matches(AllErrors, System.Text.RegularExpressions.Regex.Escape(Error));
+                    System.Text.RegularExpressions.MatchCollection EStats = System.Text.RegularExpressions.Regex.Matches(AllErrors, System.Text.RegularExpressions.Regex.Escape("\n" + Error + "\n"));
 
                     // Rows.Count includes the blank new-row, so numbering starts at 1. After the
                     // descending sort on the count column, these numbers no longer run in order.
@@ -188,7 +191,7 @@ namespace JalviTec
 
                 foreach (string File in FilesList)
                 {
-                    System.Text.RegularExpressions.MatchCollection EFile = System.Text.RegularExpressions.Regex.Matches(AllFiles, System.Text.RegularExpressions.Regex.Escape(File));
+                    System.Text.RegularExpressions.MatchCollection EFile = System.Text.RegularExpressions.Regex.Matches(AllFiles, System.Text.RegularExpressions.Regex.Escape("\n" + File));
 
                     string FileName = File.Replace("@@", "");
                     int CurRow = FileView.Rows.Count;
@@ -289,7 +292,8 @@ namespace JalviTec
                 // value" line per row.
                 if (SaveFile.FileName.Length != 0)
                 {
-
+                    // The dialog has already confirmed replacing an existing file.
+                    File.Delete(SaveFile.FileName);
                     WritingToSavedFile(SaveFile.FileName, "###############################");
                     WritingToSavedFile(SaveFile.FileName, "###############################");
                     WritingToSavedFile(SaveFile.FileName, "#We! Analyze Statistics Export#");
@@ -385,8 +389,8 @@ namespace JalviTec
 
         private void WritingToSavedFile(string PathToSaveTo, string LineToWrite)
         {
-            // The writer opens in append mode for each line, so choosing an existing file adds the
-            // export to its end instead of replacing it.
+            // The writer opens in append mode for each line. SaveFile_FileOk has already removed
+            // a file the user chose to replace.
             StreamWriter sw = new StreamWriter(PathToSaveTo, true);
             sw.WriteLine(LineToWrite);
             sw.Close();

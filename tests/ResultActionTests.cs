@@ -13,6 +13,18 @@ namespace WeAnalyze.Tests
         static string[] Numbered(int count, params int[] hits) =>
             Enumerable.Range(1, count).Select(n => "line " + n + (hits.Contains(n) ? " FATAL" : "")).ToArray();
 
+        /// <summary>
+        /// Saves through the form's save dialog into a file that already holds text, as when the
+        /// user confirms replacing it, and returns the file's lines.
+        /// </summary>
+        static string[] SavedOverOldFile(Form form, string dialog)
+        {
+            var saveFile = Ui.Field<SaveFileDialog>(form, dialog);
+            saveFile.FileName = Ui.WriteLog(Ui.TempFolder(), "saved.txt", "old line");
+            form.GetType().GetMethod(dialog + "_FileOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { saveFile, new System.ComponentModel.CancelEventArgs() });
+            return File.ReadAllLines(saveFile.FileName);
+        }
+
         [Fact]
         public void ContextViewShowsLinesAroundTheHitCutAtTheFileStart()
         {
@@ -95,6 +107,8 @@ namespace WeAnalyze.Tests
                 Ui.Field<CheckBox>(search, "NotType").Checked = true;
                 Ui.Field<Button>(search, "Go").PerformClick();
                 Assert.Equal(new[] { "FATAL one" }, Ui.Rows(grid).Select(r => r.Line));
+
+                Assert.Equal(new[] { log + " , FATAL one" }, SavedOverOldFile(search, "SavingFile"));
                 search.Close();
             });
         }
@@ -105,17 +119,19 @@ namespace WeAnalyze.Tests
             Ui.Run(() =>
             {
                 var log = Ui.WriteLog(Ui.TempFolder(), "agent.log",
-                    "2024-01-01 09:00:00 FATAL a", "2024/01/01 09:30:00 FATAL b", "2024-01-02 14:00:00 ERROR ORA-00942: c");
-                var form3 = Ui.Scan(log, "", "FatalBox", "ORAConnector");
+                    "2024-01-01 09:00:00 FATAL a", "2024/01/01 09:30:00 FATAL b", "2024-01-02 14:00:00 ERROR ORA-00942: c", "2024-01-02 14:30:00 Exception raised");
+                var form3 = Ui.Scan(log, "Exception", "FatalBox", "ORAConnector");
                 Ui.Call(form3, "Statistics_Click");
                 var stats = Ui.Opened<Form7>();
 
                 string[] Counts(string grid) => Ui.Field<DataGridView>(stats, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                    .Select(r => r.Cells[1].Value + "=" + r.Cells[2].Value).ToArray();
-                Assert.Equal(new[] { "FATAL=2", "ORA Exception=1" }, Counts("ErrorView"));
-                Assert.Equal(new[] { "agent.log=3" }, Counts("FileView"));
-                Assert.Equal(new[] { "2024/01/01=2", "2024/01/02=1" }, Counts("DatesView"));
-                Assert.Equal(new[] { "09=2", "14=1" }, Counts("HoursView"));
+                    .Select(r => r.Cells[1].Value + "=" + r.Cells[2].Value).OrderBy(c => c).ToArray();
+                Assert.Equal(new[] { "Exception=1", "FATAL=2", "ORA Exception=1" }, Counts("ErrorView"));
+                Assert.Equal(new[] { "agent.log=4" }, Counts("FileView"));
+                Assert.Equal(new[] { "2024/01/01=2", "2024/01/02=2" }, Counts("DatesView"));
+                Assert.Equal(new[] { "09=2", "14=2" }, Counts("HoursView"));
+
+                Assert.Equal("#We! Analyze Statistics Export#", SavedOverOldFile(stats, "SaveFile")[2]);
                 stats.Close();
             });
         }
@@ -132,10 +148,7 @@ namespace WeAnalyze.Tests
                 Ui.Field<TextBox>(form3, "Search").Text = "second";
                 Assert.Equal(new[] { "FATAL second" }, form3.DataViewer.SelectedCells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()));
 
-                var saveFile = Ui.Field<SaveFileDialog>(form3, "saveFile");
-                saveFile.FileName = Path.Combine(folder, "saved.txt");
-                form3.GetType().GetMethod("saveFile_FileOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form3, new object[] { saveFile, new System.ComponentModel.CancelEventArgs() });
-                Assert.Equal(new[] { log + " , FATAL first", log + " , FATAL second" }, File.ReadAllLines(saveFile.FileName));
+                Assert.Equal(new[] { log + " , FATAL first", log + " , FATAL second" }, SavedOverOldFile(form3, "saveFile"));
             });
         }
     }
