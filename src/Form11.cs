@@ -48,9 +48,10 @@ namespace JalviTec
                         if (item == Form1.ErrorFromConsole)
                         {
                             ErrorCombo.Text = item;
-                            // PerformClick runs ShowSolution_Click now, with ErrorCombo.Text
-                            // already set, so the document loads during Load.
-                            ShowSolution.PerformClick();
+                            // ShowSolution_Click is called directly, with ErrorCombo.Text already
+                            // set, because PerformClick is ignored while the form is not yet
+                            // visible. The document loads during Load.
+                            ShowSolution_Click(ShowSolution, EventArgs.Empty);
                             // The handed-over name is cleared once used, so a later Form11 opened
                             // in the same process starts with no preset.
                             Form1.ErrorFromConsole = "";
