@@ -65,7 +65,10 @@ namespace JalviTec
         private System.ComponentModel.IContainer components = null;
         public static string TotalSize;
         public static string OutPutPath;
-        public static string SyslogIP;
+        /// <summary>
+        /// Empty unless a syslog target is given, so the unattended checks can read its length.
+        /// </summary>
+        public static string SyslogIP = "";
         public static string AgentName;
         public static string ErrorFromConsole;
         public static String DataFromFile;

@@ -621,11 +621,12 @@ namespace JalviTec
 
         /// <summary>
         /// This runs every 1000 ms. It re-enables or disables the action buttons from the row count
-        /// and ends unattended runs once results are present.
+        /// and ends unattended runs once results are present. An unattended run with a file
+        /// target also writes its summary once the grid is filled with no results.
         /// </summary>
         private void CheckingRows_Tick(object sender, EventArgs e)
         {
-            if (DataViewer.Rows.Count > 1)
+            if (DataViewer.Rows.Count > 1 || (Form1.FullAuto.Equals(1) && Form3Loaded.Equals(1) && File.Exists(Form1.OutPutPath)))
             {
                 SaveResults.Enabled = true;
                 FullSearch.Enabled = true;

@@ -161,18 +161,26 @@ namespace WeAnalyze.Tests
         public void UnattendedRunWithFileTargetWritesResultsAndExits()
         {
             var folder = Ui.TempFolder();
-            var log = Ui.WriteLog(folder, "agent.log", "INFO fine", "ERROR FATAL Could not execute query", "ERROR ORA-00942: table or view does not exist");
             var output = Path.Combine(folder, "results.txt");
-
-            using (var program = Ui.Start("\"" + log + "\" GENERAL=YES PERFORMANCE=YES DATABASE=YES COMMUNICATION=YES PARSING=YES EXCLUDE= EPS=YES STOP=YES ANALYZE=YES FULLAUTO=YES TARGET=FILE \"" + output + "\" Agent1"))
+            string[] RunOn(string log)
             {
-                Assert.True(program.WaitForExit(60000), "the unattended run did not exit");
+                using (var program = Ui.Start("\"" + log + "\" GENERAL=YES PERFORMANCE=YES DATABASE=YES COMMUNICATION=YES PARSING=YES EXCLUDE= EPS=YES STOP=YES ANALYZE=YES FULLAUTO=YES TARGET=FILE \"" + output + "\" Agent1"))
+                {
+                    Assert.True(program.WaitForExit(60000), "the unattended run did not exit");
+                    Assert.Equal(0, program.ExitCode);
+                }
+                return File.ReadAllLines(output);
             }
-            var lines = File.ReadAllLines(output);
+
+            var log = Ui.WriteLog(folder, "agent.log", "INFO fine", "ERROR FATAL Could not execute query", "ERROR ORA-00942: table or view does not exist");
+            var lines = RunOn(log);
             Assert.Contains("We! Analyze Full Automated Analysis Results", lines);
             Assert.Contains(lines, l => l.StartsWith("Started At ") && l.Contains("Total Search Hits: 2 in 1 files"));
             Assert.Contains(lines, l => l.EndsWith(" , Agent1 , " + log + " , Could not execute , ERROR FATAL Could not execute query"));
             Assert.Contains(lines, l => l.EndsWith(" , Agent1 , " + log + " , ORA Exception , ERROR ORA-00942: table or view does not exist"));
+
+            // A log with no hits still gets its summary, and the run ends.
+            Assert.Contains(RunOn(Ui.WriteLog(folder, "clean.log", "INFO fine")), l => l.StartsWith("Started At ") && l.Contains("Total Search Hits: 0 in 1 files"));
         }
     }
 }
