@@ -186,6 +186,9 @@ namespace JalviTec
             this.FormClosing += new FormClosingEventHandler(this.Form2_FormClosing);
             this.FormClosed += new FormClosedEventHandler(this.Form2_FormClosed);
             this.Load += new EventHandler(this.Form2_Load);
+            // Load runs only at the first Show. Every later Show runs the Timing setup at once,
+            // so a scan that ends before the first tick still hands its totals to Form1.
+            this.VisibleChanged += new EventHandler(this.Timing_Tick);
             this.FilesGroup.ResumeLayout(false);
             ((ISupportInitialize)this.HitCounter).EndInit();
             this.ProgGroup.ResumeLayout(false);
@@ -343,7 +346,8 @@ namespace JalviTec
         }
 
         /// <summary>
-        /// Runs on every Timing tick and does nothing unless Form1 reports a scan in progress.
+        /// Runs on every Timing tick and whenever the form is shown or hidden, and does nothing
+        /// unless Form1 reports a scan in progress.
         /// </summary>
         private void Timing_Tick(object sender, EventArgs e)
         {

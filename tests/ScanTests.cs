@@ -35,7 +35,7 @@ namespace WeAnalyze.Tests
                 Assert.Equal(new[] { "Could not execute", "ORA Exception" }, rows.Select(r => r.Type));
                 Assert.Equal("2024-01-01 10:00:01 ERROR FATAL Could not execute query", rows[0].Line);
                 Assert.All(rows, r => Assert.Equal(log, r.File));
-                Assert.Contains("Total Search Hits: 2 in ", Ui.Field<Label>(form3, "Summary").Text);
+                Assert.Contains("Total Search Hits: 2 in 1 files", Ui.Field<Label>(form3, "Summary").Text);
             });
         }
 
