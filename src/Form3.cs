@@ -406,7 +406,7 @@ namespace JalviTec
                 }
                 else
                 {
-                    if (Form1.MatchesFound.Count == 5000 || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1)
+                    if ((Form1.MatchesFound.Count >= 5000 && Form1.StopAt5000 == 1) || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1)
                     {
                         Summary.Text = "Started At " + StartTime + ", Finished at " + EndTime + ". " + "Total time taken to complete: " + TimeDiff + ". Total Search Hits: " + Form1.Hits + " in " + Form1.CountOfFiles + " files, total size: " + Form1.TotalSize + "MB. Average EPS: " + (Form1.EPSSUM / Form1.EPSCount) + " (Deprecated).";
                     }
@@ -532,8 +532,9 @@ namespace JalviTec
 
             string StoppedByLimitReached = "No";
 
-            // "Yes" when the 5000-match limit was hit, an error occurred, or the scan was stopped.
-            if (Form1.MatchesFound.Count == 5000 || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
+            // "Yes" when the scan reached 5000 matches with the stop on (it may pass 5000 before
+            // the worker stops), an error occurred, or the scan was stopped.
+            if ((Form1.MatchesFound.Count >= 5000 && Form1.StopAt5000 == 1) || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
 
             string SyslogTargetIPSummary = Form1.SyslogIP;
             // The summary uses fixed severity 10, the top of the CEF range, while the per-line
@@ -649,7 +650,7 @@ namespace JalviTec
 
                         string StoppedByLimitReached = "No";
 
-                        if (Form1.MatchesFound.Count == 5000 || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
+                        if ((Form1.MatchesFound.Count >= 5000 && Form1.StopAt5000 == 1) || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
 
                         TimeSpan EndTimeSpan = Convert.ToDateTime(DateTime.Now) - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
                         long EndUnix = (long)EndTimeSpan.TotalMilliseconds;

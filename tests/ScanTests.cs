@@ -88,12 +88,12 @@ namespace WeAnalyze.Tests
         }
 
         [Fact]
-        public void ScanStoppedAtTheHitLimitReleasesTheLogFile()
+        public void ScanStoppedAtTheHitLimitIsReportedAndReleasesTheLogFile()
         {
             Ui.Run(() =>
             {
                 var folder = Ui.TempFolder();
-                var log = Ui.WriteLog(folder, "agent.log", Enumerable.Repeat("FATAL x", 5000).Concat(new[] { "INFO after the limit" }).ToArray());
+                var log = Ui.WriteLog(folder, "agent.log", new[] { "{Eps=7}" }.Concat(Enumerable.Repeat("FATAL x", 5001)).Concat(new[] { "INFO after the limit" }).ToArray());
                 bool Open()
                 {
                     var listing = Process.Start(new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { UseShellExecute = false, RedirectStandardOutput = true });
@@ -106,9 +106,11 @@ namespace WeAnalyze.Tests
                 Ui.Field<BackgroundWorker>(Ui.Main, "RunningFileSearch").RunWorkerCompleted += check;
                 Ui.Field<BackgroundWorker>(Ui.Main, "RunningFolderSearch").RunWorkerCompleted += check;
                 Ui.Field<CheckBox>(Ui.Main, "OverFiveThousand").Checked = true;
-                Ui.Scan(log, "", "FatalBox");
-                Assert.Equal(5000, Form1.Hits);
-                Ui.Scan(folder, "", "FatalBox");
+                // With a single term, the hit after the 5000th still counts before the worker
+                // stops, and the summary must still call the figures deprecated.
+                var form3 = Ui.Scan(log, "FATAL x");
+                Assert.EndsWith("Average EPS: 7 (Deprecated).", Ui.Field<Label>(form3, "Summary").Text);
+                Ui.Scan(folder, "FATAL x");
                 Ui.Field<BackgroundWorker>(Ui.Main, "RunningFileSearch").RunWorkerCompleted -= check;
                 Ui.Field<BackgroundWorker>(Ui.Main, "RunningFolderSearch").RunWorkerCompleted -= check;
                 Assert.Equal(new[] { false, false }, openAfter);
