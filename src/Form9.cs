@@ -342,7 +342,7 @@ namespace JalviTec
             {
                 write.Write(Properties.Resources.found_timed_out_connection.ToString());
             }
-            if (ErrorType == "Http Error")
+            if (ErrorType == "Http Error ")
             {
                 write.Write(Properties.Resources.Http_Error.ToString());
             }
