@@ -249,7 +249,7 @@ namespace JalviTec
                     {
                         this.FilesToSearch.Text = this.FilesToSearch.Text + filetogetsizefrom + "\r\n";
                         this.CountingSizeForFiles(filetogetsizefrom);
-                        checked { ++Form2.CountingFilesNum; }
+                        ++Form2.CountingFilesNum;
                     }
                     this.FilesSizeToLabel();
                     this.SendDataToFormOne();
@@ -262,50 +262,44 @@ namespace JalviTec
 
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            checked
+            Form2.ScanStatus = 0;
+            Form2.CountingFilesNum = 0;
+            Form2.TotalSize = string.Empty;
+            Form2.CountingSize = 0L;
+            this.ProgBar.Maximum = 100;
+            Form2.Progress = 0;
+            this.ProgBar.Value = 0;
+            // CloseState 1 comes from CheckingEx after a Form1 error, and it closes without
+            // ending the app. 0 exits the application. 2 (Stop) and 3 (Go Back) do neither
+            // here.
+            if (Form2.CloseState == 1)
             {
-                Form2.ScanStatus = 0;
-                Form2.CountingFilesNum = 0;
-                Form2.TotalSize = string.Empty;
-                Form2.CountingSize = 0L;
-                this.ProgBar.Maximum = 100;
-                Form2.Progress = 0;
-                this.ProgBar.Value = 0;
-                // CloseState 1 comes from CheckingEx after a Form1 error, and it closes without
-                // ending the app. 0 exits the application. 2 (Stop) and 3 (Go Back) do neither
-                // here.
-                if (Form2.CloseState == 1)
-                {
-                    return;
-                }
-                if (Form2.CloseState == 0)
-                {
-                    Form1.CloseApp = 1;
-                    Application.Exit();
-                }
+                return;
+            }
+            if (Form2.CloseState == 0)
+            {
+                Form1.CloseApp = 1;
+                Application.Exit();
             }
         }
 
         private void Form2_FormClosed(object sender, FormClosedEventArgs e)
         {
-            checked
+            Form2.ScanStatus = 0;
+            Form2.CountingFilesNum = 0;
+            Form2.TotalSize = string.Empty;
+            Form2.CountingSize = 0L;
+            this.ProgBar.Maximum = 100;
+            this.ProgBar.Value = 0;
+            Form2.Progress = 0;
+            if (Form2.CloseState == 1)
             {
-                Form2.ScanStatus = 0;
-                Form2.CountingFilesNum = 0;
-                Form2.TotalSize = string.Empty;
-                Form2.CountingSize = 0L;
-                this.ProgBar.Maximum = 100;
-                this.ProgBar.Value = 0;
-                Form2.Progress = 0;
-                if (Form2.CloseState == 1)
-                {
-                    return;
-                }
-                if (Form2.CloseState == 0)
-                {
-                    Form1.CloseApp = 1;
-                    Application.Exit();
-                }
+                return;
+            }
+            if (Form2.CloseState == 0)
+            {
+                Form1.CloseApp = 1;
+                Application.Exit();
             }
         }
 
@@ -315,19 +309,16 @@ namespace JalviTec
         /// </summary>
         private void Stop_Click(object sender, EventArgs e)
         {
-            checked
-            {
-                Form2.CloseState = 2;
-                Form1.ScanStopped = 1;
-                this.ProgBar.Value = 0;
-                Form2.Progress = 0;
-                this.ProgBar.Maximum = 100;
-            }
+            Form2.CloseState = 2;
+            Form1.ScanStopped = 1;
+            this.ProgBar.Value = 0;
+            Form2.Progress = 0;
+            this.ProgBar.Maximum = 100;
         }
 
         private void Cancel_Click(object sender, EventArgs e)
         {
-            checked { Form2.CloseState = 3; }
+            Form2.CloseState = 3;
         }
 
         /// <summary>
@@ -336,12 +327,9 @@ namespace JalviTec
         /// </summary>
         private void CheckingEx_Tick(object sender, EventArgs e)
         {
-            checked
+            if (Form1.ErrorOccured == 1)
             {
-                if (Form1.ErrorOccured == 1)
-                {
-                    Form2.CloseState = 1;
-                }
+                Form2.CloseState = 1;
             }
         }
 
@@ -353,85 +341,82 @@ namespace JalviTec
         {
             try
             {
-                checked
+                if (Form1.ScanStatus == 1)
                 {
-                    if (Form1.ScanStatus == 1)
+                    // A Maximum of 1 marks the bar as already set up for a single file. This
+                    // stops the file view from being reset on every tick.
+                    if (File.Exists(Form1.OriginalPath) && this.ProgBar.Maximum != 1)
                     {
-                        // A Maximum of 1 marks the bar as already set up for a single file. This
-                        // stops the file view from being reset on every tick.
-                        if (File.Exists(Form1.OriginalPath) && this.ProgBar.Maximum != 1)
+                        this.ProgBar.Value = 0;
+                        Form2.Progress = 0;
+                        this.HitCounter.Value = 0M;
+                        this.ProgBar.Maximum = 1;
+                        this.FilesToSearch.Text = Form1.OriginalPath;
+                    }
+                    else if (Directory.Exists(Form1.OriginalPath))
+                    {
+                        string[] files = Directory.GetFiles(Form1.OriginalPath);
+                        // The folder list is rebuilt only when the number of files differs
+                        // from the bar's Maximum.
+                        if (this.ProgBar.Maximum != files.Length)
+                        {
+                            this.ProgBar.Value = 0;
+                            Form2.Progress = 0;
+                            this.HitCounter.Value = 0M;
+                            this.FilesToSearch.Text = string.Empty;
+                            this.ProgBar.Maximum = files.Length;
+                            foreach (string filetogetsizefrom in files)
+                            {
+                                this.FilesToSearch.Text = this.FilesToSearch.Text + filetogetsizefrom + "\r\n";
+                                this.CountingSizeForFiles(filetogetsizefrom);
+                                ++Form2.CountingFilesNum;
+                            }
+                        }
+                    }
+                    // Form2.ScanStatus latches at 1, so the full setup runs once per scan.
+                    // Only the closing handlers set it back to 0.
+                    if (Form1.ScanStatus == 1 && Form2.ScanStatus == 0)
+                    {
+                        Form2.ScanStatus = 1;
+                        if (File.Exists(Form1.OriginalPath))
                         {
                             this.ProgBar.Value = 0;
                             Form2.Progress = 0;
                             this.HitCounter.Value = 0M;
                             this.ProgBar.Maximum = 1;
+                            Form2.CountingSize = 0L;
+                            this.CountingSizeForFiles(Form1.OriginalPath);
+                            Form2.CountingFilesNum = 1;
                             this.FilesToSearch.Text = Form1.OriginalPath;
+                            this.FilesSizeToLabel();
+                            this.SendDataToFormOne();
                         }
                         else if (Directory.Exists(Form1.OriginalPath))
                         {
                             string[] files = Directory.GetFiles(Form1.OriginalPath);
-                            // The folder list is rebuilt only when the number of files differs
-                            // from the bar's Maximum.
-                            if (this.ProgBar.Maximum != files.Length)
+                            this.ProgBar.Value = 0;
+                            Form2.Progress = 0;
+                            Form2.CountingSize = 0L;
+                            Form2.CountingFilesNum = 0;
+                            Form2.TotalSize = string.Empty;
+                            this.HitCounter.Value = 0M;
+                            this.FilesToSearch.Text = string.Empty;
+                            this.ProgBar.Maximum = files.Length;
+                            foreach (string filetogetsizefrom in files)
                             {
-                                this.ProgBar.Value = 0;
-                                Form2.Progress = 0;
-                                this.HitCounter.Value = 0M;
-                                this.FilesToSearch.Text = string.Empty;
-                                this.ProgBar.Maximum = files.Length;
-                                foreach (string filetogetsizefrom in files)
-                                {
-                                    this.FilesToSearch.Text = this.FilesToSearch.Text + filetogetsizefrom + "\r\n";
-                                    this.CountingSizeForFiles(filetogetsizefrom);
-                                    ++Form2.CountingFilesNum;
-                                }
+                                this.FilesToSearch.Text = this.FilesToSearch.Text + filetogetsizefrom + "\r\n";
+                                this.CountingSizeForFiles(filetogetsizefrom);
+                                ++Form2.CountingFilesNum;
                             }
+                            this.FilesSizeToLabel();
+                            this.SendDataToFormOne();
                         }
-                        // Form2.ScanStatus latches at 1, so the full setup runs once per scan.
-                        // Only the closing handlers set it back to 0.
-                        if (Form1.ScanStatus == 1 && Form2.ScanStatus == 0)
-                        {
-                            Form2.ScanStatus = 1;
-                            if (File.Exists(Form1.OriginalPath))
-                            {
-                                this.ProgBar.Value = 0;
-                                Form2.Progress = 0;
-                                this.HitCounter.Value = 0M;
-                                this.ProgBar.Maximum = 1;
-                                Form2.CountingSize = 0L;
-                                this.CountingSizeForFiles(Form1.OriginalPath);
-                                Form2.CountingFilesNum = 1;
-                                this.FilesToSearch.Text = Form1.OriginalPath;
-                                this.FilesSizeToLabel();
-                                this.SendDataToFormOne();
-                            }
-                            else if (Directory.Exists(Form1.OriginalPath))
-                            {
-                                string[] files = Directory.GetFiles(Form1.OriginalPath);
-                                this.ProgBar.Value = 0;
-                                Form2.Progress = 0;
-                                Form2.CountingSize = 0L;
-                                Form2.CountingFilesNum = 0;
-                                Form2.TotalSize = string.Empty;
-                                this.HitCounter.Value = 0M;
-                                this.FilesToSearch.Text = string.Empty;
-                                this.ProgBar.Maximum = files.Length;
-                                foreach (string filetogetsizefrom in files)
-                                {
-                                    this.FilesToSearch.Text = this.FilesToSearch.Text + filetogetsizefrom + "\r\n";
-                                    this.CountingSizeForFiles(filetogetsizefrom);
-                                    ++Form2.CountingFilesNum;
-                                }
-                                this.FilesSizeToLabel();
-                                this.SendDataToFormOne();
-                            }
-                        }
-                        // The Value must lie between 0 and Maximum. If it does not, the setter
-                        // throws, the catch swallows it, and the hit counter is not updated on
-                        // that tick.
-                        this.ProgBar.Value = Form2.Progress;
-                        this.HitCounter.Value = (decimal)Form1.Hits;
                     }
+                    // The Value must lie between 0 and Maximum. If it does not, the setter
+                    // throws, the catch swallows it, and the hit counter is not updated on
+                    // that tick.
+                    this.ProgBar.Value = Form2.Progress;
+                    this.HitCounter.Value = Form1.Hits;
                 }
             }
             catch
@@ -450,9 +435,9 @@ namespace JalviTec
         {
             // Bytes become MB through two divisions by 1024. For example, 5,242,880 bytes gives
             // 5.00, and "N2" adds group separators, as in 1,536.00.
-            double num = (float)Form2.CountingSize / 1024F / 1024F;
-            this.Info.Text = "Searching in " + Form2.CountingFilesNum.ToString() + " file, total size " + num.ToString("N2") + "MB. Started at " + Form1.StartTime + ".";
-            Form2.TotalSize = num.ToString("N2");
+            double SizeInMB = Form2.CountingSize / 1024F / 1024F;
+            this.Info.Text = "Searching in " + Form2.CountingFilesNum.ToString() + " file, total size " + SizeInMB.ToString("N2") + "MB. Started at " + Form1.StartTime + ".";
+            Form2.TotalSize = SizeInMB.ToString("N2");
         }
 
         /// <summary>
