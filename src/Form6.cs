@@ -152,8 +152,7 @@ namespace JalviTec
                         {
                             if (!FileFrom.Contains(FileText.Text) && !TypeFrom.Contains(TypeText.Text) & !DataFrom.Contains(DataText.Text))
                             {
-                                int N1 = RowNumber++;
-                                WritingToTable(N1, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -161,8 +160,7 @@ namespace JalviTec
                         {
                             if (!FileFrom.Contains(FileText.Text) && !TypeFrom.Contains(TypeText.Text) & DataFrom.Contains(DataText.Text))
                             {
-                                int N80 = RowNumber++;
-                                WritingToTable(N80, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -170,8 +168,7 @@ namespace JalviTec
                         {
                             if (FileFrom.Contains(FileText.Text) && !TypeFrom.Contains(TypeText.Text) & !DataFrom.Contains(DataText.Text))
                             {
-                                int N81 = RowNumber++;
-                                WritingToTable(N81, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -179,8 +176,7 @@ namespace JalviTec
                         {
                             if (!FileFrom.Contains(FileText.Text) && TypeFrom.Contains(TypeText.Text) & !DataFrom.Contains(DataText.Text))
                             {
-                                int N82 = RowNumber++;
-                                WritingToTable(N82, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -188,8 +184,7 @@ namespace JalviTec
                         {
                             if (!FileFrom.Contains(FileText.Text) && TypeFrom.Contains(TypeText.Text) & DataFrom.Contains(DataText.Text))
                             {
-                                int N83 = RowNumber++;
-                                WritingToTable(N83, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -197,8 +192,7 @@ namespace JalviTec
                         {
                             if (FileFrom.Contains(FileText.Text) && !TypeFrom.Contains(TypeText.Text) & DataFrom.Contains(DataText.Text))
                             {
-                                int N84 = RowNumber++;
-                                WritingToTable(N84, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
@@ -206,15 +200,13 @@ namespace JalviTec
                         {
                             if (FileFrom.Contains(FileText.Text) && TypeFrom.Contains(TypeText.Text) & !DataFrom.Contains(DataText.Text))
                             {
-                                int N85 = RowNumber++;
-                                WritingToTable(N85, FileFrom, TypeFrom, DataFrom);
+                                WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                             }
                         }
 
                         else if (FileFrom.Contains(FileText.Text) && TypeFrom.Contains(TypeText.Text) & DataFrom.Contains(DataText.Text))
                         {
-                            int N = RowNumber++;
-                            WritingToTable(N, FileFrom, TypeFrom, DataFrom);
+                            WritingToTable(RowNumber++, FileFrom, TypeFrom, DataFrom);
                         }
 
                     }
@@ -272,11 +264,11 @@ namespace JalviTec
                     // The loop stops one row short of Count, so with Count 4, rows 0 to 2 are
                     // written. Each line written is "file , matched line". SID and type are left
                     // out, and rows with an empty file name are skipped.
-                    for (int SingleCell = DataFilter.Rows.Count - 1, CellPosition = 0; CellPosition < SingleCell; CellPosition++)
+                    for (int RowsToWrite = DataFilter.Rows.Count - 1, Row = 0; Row < RowsToWrite; Row++)
                     {
-                        if (!DataFilter.Rows[CellPosition].Cells[1].Value.ToString().Length.Equals(0))
+                        if (!DataFilter.Rows[Row].Cells[1].Value.ToString().Length.Equals(0))
                         {
-                            WritingToSavedFile(SavingFile.FileName, DataFilter.Rows[CellPosition].Cells[1].Value.ToString() + " , " + DataFilter.Rows[CellPosition].Cells[3].Value.ToString());
+                            WritingToSavedFile(SavingFile.FileName, DataFilter.Rows[Row].Cells[1].Value.ToString() + " , " + DataFilter.Rows[Row].Cells[3].Value.ToString());
                         }
 
                     }
@@ -481,8 +473,8 @@ namespace JalviTec
             // such as . * + ? | pass through unchanged. "Timeout (30s)" becomes "Timeout \(30s\)".
             Form3.ErrorTypeToSolution = DataFilter.CurrentRow.Cells[2].Value.ToString().Replace("[", "\\[").Replace("]", "\\]").Replace("(", "\\(").Replace(")", "\\)").Replace("{", "\\{").Replace("}", "\\}");
 
-            Form9 MailToSecurityGroup = new Form9();
-            MailToSecurityGroup.Show();
+            Form9 SearchForSolution = new Form9();
+            SearchForSolution.Show();
         }
 
         //Clear DataGridView When Form Is Closed
