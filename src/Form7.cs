@@ -479,21 +479,21 @@ namespace JalviTec
         {
             try
             {
-                Process GoogleItP = new Process();
+                Process ArcSightForum = new Process();
 
                 string CurError = ErrorView.CurrentRow.Cells[1].Value.ToString();
                 string PatternReplace = Form3.RegexSearchPatternFromForm1.Replace(".*", "");
 
-                Match GoogleItError = Regex.Match(CurError, PatternReplace);
+                Match ForumError = Regex.Match(CurError, PatternReplace);
 
-                if (GoogleItError.Length.Equals(0))
+                if (ForumError.Length.Equals(0))
                 {
-                    GoogleItError = Regex.Match(CurError, "FATAL|CLI Driver|ODBC SQL Server Driver");
+                    ForumError = Regex.Match(CurError, "FATAL|CLI Driver|ODBC SQL Server Driver");
                 }
 
                 // The query is URL-encoded, as in the search above.
-                GoogleItP.StartInfo.FileName = @"https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + Uri.EscapeDataString(GoogleItError.Value.ToString());
-                GoogleItP.Start();
+                ArcSightForum.StartInfo.FileName = @"https://protect724.arcsight.com/search.jspa?peopleEnabled=true&userID=&containerType=&container=&q=" + Uri.EscapeDataString(ForumError.Value.ToString());
+                ArcSightForum.Start();
             }
             catch (Exception ex)
             {
