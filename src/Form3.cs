@@ -18,7 +18,7 @@ namespace JalviTec
         public static List<string> MatchesFromForm1 = new List<string>();
         public static int Hits = 0;
         public static int BackToForm1 = 0;
-        public static string Stopping = "x";
+        public static string LastAnalyzeCount = "x";
         public static string PathToFile;
         public static string FindString;
         public static int RowsBeforeAfter = 0;
@@ -465,10 +465,10 @@ namespace JalviTec
         /// </summary>
         private void HashString(string Value)
         {
-            SHA1CryptoServiceProvider SHA2 = new SHA1CryptoServiceProvider();
+            SHA1CryptoServiceProvider SHA1Provider = new SHA1CryptoServiceProvider();
 
             byte[] String2Byte = System.Text.Encoding.ASCII.GetBytes(Value);
-            String2Byte = SHA2.ComputeHash(String2Byte);
+            String2Byte = SHA1Provider.ComputeHash(String2Byte);
 
             string output = "";
 
@@ -508,12 +508,12 @@ namespace JalviTec
             // makes Substring throw.
             string Version = Properties.Resources.version.ToString().Substring(14);
             double DoubleCalculateEPS = Form1.EPSSUM / Form1.EPSCount;
-            string CheckEPSLength = DoubleCalculateEPS.ToString();
+            string AverageEPS = DoubleCalculateEPS.ToString();
 
             // A non-positive EPSSUM is reported as "Unknown EPS Average" instead of a number.
-            if (CheckEPSLength.Contains("?") || CheckEPSLength.Length <= 0 || Form1.EPSSUM <= 0)
+            if (AverageEPS.Contains("?") || AverageEPS.Length <= 0 || Form1.EPSSUM <= 0)
             {
-                CheckEPSLength = "Unknown EPS Average";
+                AverageEPS = "Unknown EPS Average";
             }
 
             // Local time becomes Unix milliseconds by subtracting the current UTC offset and then
@@ -522,7 +522,7 @@ namespace JalviTec
             long StartUnix = (long)StartTimeSpan.TotalMilliseconds;
             TimeSpan EndTimeSpan = Convert.ToDateTime(EndTime) - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
             long EndUnix = (long)EndTimeSpan.TotalMilliseconds;
-            TimeSpan SendingTimeSpan = Convert.ToDateTime(DateTime.Now) - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
+            TimeSpan SendingTimeSpan = DateTime.Now - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
             long SendingUnix = (long)SendingTimeSpan.TotalMilliseconds;
 
             // The Analysis ID is a hash of the send time, machine name and path, so each call
@@ -539,7 +539,7 @@ namespace JalviTec
             string SyslogTargetIPSummary = Form1.SyslogIP;
             // The summary uses fixed severity 10, the top of the CEF range, while the per-line
             // events below range from 2 to 10. Path and name are escaped as CEF values.
-            string MessageSyslogSummary = "CEF:0|Example Labs|We! Analyze|" + Version + "|We! Analyze Analysis Summary|We! Analyze Analysis Summary|10|fname=" + CefValue(Form1.OriginalPath) + " start=" + StartUnix + " end=" + EndUnix + " cs1=" + CefValue(Form1.AgentName) + " cs1Label=SmartConnector Name cs2=" + AnalysisID + " cs2Label=Analysis ID cs3=" + TimeDiff + " cs3Label=Analysis Time cs4=" + Form1.TotalSize + "MB cs4Label=Total Size cs5=" + CheckEPSLength + " cs5Label=Average EPS cs6=" + StoppedByLimitReached + " cs6Label=Analysis Stopped cn1=" + Form1.Hits + " cn1Label=Hits cn2=" + Form1.CountOfFiles + " cn2Label=Files Analyzed";
+            string MessageSyslogSummary = "CEF:0|Example Labs|We! Analyze|" + Version + "|We! Analyze Analysis Summary|We! Analyze Analysis Summary|10|fname=" + CefValue(Form1.OriginalPath) + " start=" + StartUnix + " end=" + EndUnix + " cs1=" + CefValue(Form1.AgentName) + " cs1Label=SmartConnector Name cs2=" + AnalysisID + " cs2Label=Analysis ID cs3=" + TimeDiff + " cs3Label=Analysis Time cs4=" + Form1.TotalSize + "MB cs4Label=Total Size cs5=" + AverageEPS + " cs5Label=Average EPS cs6=" + StoppedByLimitReached + " cs6Label=Analysis Stopped cn1=" + Form1.Hits + " cn1Label=Hits cn2=" + Form1.CountOfFiles + " cn2Label=Files Analyzed";
             SendSyslog(SyslogTargetIPSummary, MessageSyslogSummary);
 
             for (int i = DataViewer.Rows.Count - 1, n = 0; n < i; n++)
@@ -613,11 +613,11 @@ namespace JalviTec
 
         private void changetextbox_Tick(object sender, EventArgs e)
         {
-            // Stopping starts as "x", so the first real AnalyzeCount differs from it and is passed
-            // on.
-            if (Stopping == Form1.AnalyzeCount) return;
+            // LastAnalyzeCount starts as "x", so the first real AnalyzeCount differs from it and is
+            // passed on.
+            if (LastAnalyzeCount == Form1.AnalyzeCount) return;
             InvisTextBox.Text = Form1.AnalyzeCount;
-            Stopping = Form1.AnalyzeCount;
+            LastAnalyzeCount = Form1.AnalyzeCount;
         }
 
         /// <summary>
@@ -641,18 +641,18 @@ namespace JalviTec
                     try
                     {
                         double DoubleCalculateEPS = Form1.EPSSUM / Form1.EPSCount;
-                        string CheckEPSLength = DoubleCalculateEPS.ToString();
+                        string AverageEPS = DoubleCalculateEPS.ToString();
 
-                        if (CheckEPSLength.Contains("?") || CheckEPSLength.Length <= 0 || Form1.EPSSUM <= 0)
+                        if (AverageEPS.Contains("?") || AverageEPS.Length <= 0 || Form1.EPSSUM <= 0)
                         {
-                            CheckEPSLength = "Unknown EPS Average";
+                            AverageEPS = "Unknown EPS Average";
                         }
 
                         string StoppedByLimitReached = "No";
 
                         if ((Form1.MatchesFound.Count >= 5000 && Form1.StopAt5000 == 1) || Form1.ErrorOccured == 1 || Form1.ScanStopped == 1) StoppedByLimitReached = "Yes";
 
-                        TimeSpan EndTimeSpan = Convert.ToDateTime(DateTime.Now) - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
+                        TimeSpan EndTimeSpan = DateTime.Now - TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now) - new DateTime(1970, 1, 1);
                         long EndUnix = (long)EndTimeSpan.TotalMilliseconds;
 
                         HashString(EndUnix.ToString() + Environment.MachineName + Form1.OriginalPath);
@@ -663,7 +663,7 @@ namespace JalviTec
                         WritingToSavedFile(Form1.OutPutPath, "##########################################");
                         WritingToSavedFile(Form1.OutPutPath, "##########################################");
                         WritingToSavedFile(Form1.OutPutPath, Environment.NewLine);
-                        WritingToSavedFile(Form1.OutPutPath, "Started At " + StartTime + ", Finished at " + EndTime + ". Total time taken to complete: " + TimeDiff + ". Total Search Hits: " + Form1.Hits + " in " + Form1.CountOfFiles + " files, total size: " + Form1.TotalSize + "MB. Average EPS: " + CheckEPSLength + ". Analysis Stopped: " + StoppedByLimitReached + ".");
+                        WritingToSavedFile(Form1.OutPutPath, "Started At " + StartTime + ", Finished at " + EndTime + ". Total time taken to complete: " + TimeDiff + ". Total Search Hits: " + Form1.Hits + " in " + Form1.CountOfFiles + " files, total size: " + Form1.TotalSize + "MB. Average EPS: " + AverageEPS + ". Analysis Stopped: " + StoppedByLimitReached + ".");
                         WritingToSavedFile(Form1.OutPutPath, "SmartConnector Name: " + Form1.AgentName + ". Analysis ID: " + AnalysisID + ".");
                         WritingToSavedFile(Form1.OutPutPath, "##########################################");
                         WritingToSavedFile(Form1.OutPutPath, Environment.NewLine);
