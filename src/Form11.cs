@@ -92,7 +92,7 @@ namespace JalviTec
         /// </summary>
         private void ShowSolution_Click(object sender, EventArgs e)
         {
-            // This must come before GetTempFileName at 71. Once TempPath holds the new path, the
+            // This must come before GetTempFileName below. Once TempPath holds the new path, the
             // old file can no longer be found to delete.
             DeleteFile();
             try
@@ -143,8 +143,8 @@ namespace JalviTec
         {
             try
             {
-                // This string must match the item added at 295 character for character. If it
-                // differs, choosing that group changes nothing.
+                // This string must match the item added in LoadDataToComboBoxs character for
+                // character. If it differs, choosing that group changes nothing.
                 if (GroupCombo.Text.Equals("_All Knwon Errors"))
                 {
                     ErrorCombo.Items.Clear();
@@ -199,7 +199,7 @@ namespace JalviTec
             //Genaral Errors
             if (ErrorType == "Could not execute") { sw.Write((JalviTec.Properties.Resources.Could_not_execute).ToString()); }
             // The branches are independent ifs with no else. At most one writes, because the keys
-            // differ and only 182 is a prefix test.
+            // differ and only the "HTTP response" branch is a prefix test.
             if (ErrorType == "Detected cache size inconsistency") { sw.Write((JalviTec.Properties.Resources.Detected_cache_size_inconsistency).ToString()); }
             if (ErrorType == "dropReader") { sw.Write((JalviTec.Properties.Resources.dropReader).ToString()); }
             if (ErrorType == "FATAL") { sw.Write((JalviTec.Properties.Resources.FATAL).ToString()); }
@@ -222,7 +222,7 @@ namespace JalviTec
             //Peformance
             if (ErrorType == "Wrapper Process has not received any CPU time") { sw.Write((JalviTec.Properties.Resources.Wrapper_Process_has_not_received_any_CPU_time).ToString()); }
             // The resource names do not always follow the item text. This item maps to
-            // Memory_in_red_zone, and 164, 209 and 253 differ in the same way.
+            // Memory_in_red_zone, and several branches below differ in the same way.
             if (ErrorType == "Memory usage in red zone") { sw.Write((JalviTec.Properties.Resources.Memory_in_red_zone).ToString()); }
             if (ErrorType == "Memory usage in yellow zone") { sw.Write((JalviTec.Properties.Resources.Memory_in_yellow_zone).ToString()); }
             if (ErrorType == "MEMORY SHORTAGE DETECTED, RESTARTING AGENTS") { sw.Write((JalviTec.Properties.Resources.MEMORY_SHORTAGE_DETECTED__RESTARTING_AGENTS).ToString()); }
@@ -246,7 +246,7 @@ namespace JalviTec
             if (ErrorType == "Http Error") { sw.Write((JalviTec.Properties.Resources.Http_Error).ToString()); }
             // This is the only prefix test. Any ErrorType that starts with "HTTP response"
             // (ordinal, case-sensitive) gets this document. "Http Error" does not match it and
-            // falls to 181.
+            // falls to its own branch above.
             if (ErrorType.StartsWith("HTTP response")) { sw.Write((JalviTec.Properties.Resources.HTTP_response).ToString()); }
             if (ErrorType == "interrupted due to timeout") { sw.Write((JalviTec.Properties.Resources.interrupted_due_to_timeout).ToString()); }
             if (ErrorType == "Invalid destination host name encountered") { sw.Write((JalviTec.Properties.Resources.Invalid_destination_host_name_encountered).ToString()); }
@@ -318,7 +318,7 @@ namespace JalviTec
             if (ErrorType == "did not match the common regular expression") { sw.Write((JalviTec.Properties.Resources.did_not_match_the_common_regular_expression).ToString()); }
             if (ErrorType == " Duplicate Unique Id") { sw.Write((JalviTec.Properties.Resources.Duplicate_Unique_Id).ToString()); }
             if (ErrorType == "Event with duplicate ID") { sw.Write((JalviTec.Properties.Resources.Event_with_duplicate_ID).ToString()); }
-            // The spaces on both sides belong to the key, matching the item added at 430.
+            // The spaces on both sides belong to the key, matching the item added in LoadParsing.
             if (ErrorType == " truncated to ") { sw.Write((JalviTec.Properties.Resources.Field_truncated).ToString()); }
             if (ErrorType == "Unable to load properties from file") { sw.Write((JalviTec.Properties.Resources.Unable_to_load_properties_from_file).ToString()); }
             if (ErrorType == "Unable to delete trigger file") { sw.Write((JalviTec.Properties.Resources.Unable_to_delete_trigger_file).ToString()); }
@@ -399,7 +399,7 @@ namespace JalviTec
             ErrorCombo.Items.Add("FATAL");
             ErrorCombo.Items.Add("Cache files were found for cache");
             ErrorCombo.Items.Add("There were 5 failed launches in a row");
-            // The trailing space is part of the key and must match the branch at 147.
+            // The trailing space is part of the key and must match its branch in WriteFile.
             ErrorCombo.Items.Add("Unable to resend cached alerts ");
             ErrorCombo.Items.Add("It seems that another instance of ArcSight SmartAgents is running");
             ErrorCombo.Items.Add("Number of waiting events is too large");
@@ -461,8 +461,8 @@ namespace JalviTec
         }
         private void LoadCommunication()
         {
-            // This item's WriteFile branch (171) is in the Performance block. Moving this item to
-            // another group needs no change there.
+            // This item's WriteFile branch is in the Performance block. Moving this item to another
+            // group needs no change there.
             ErrorCombo.Items.Add("All pipe instances are busy");
             ErrorCombo.Items.Add("No route to host");
             ErrorCombo.Items.Add("ArcSight Manager returned response code ");
@@ -472,7 +472,7 @@ namespace JalviTec
             ErrorCombo.Items.Add("failed ping test");
             ErrorCombo.Items.Add("found timed-out connection");
             ErrorCombo.Items.Add("Http Error");
-            // This item reaches WriteFile through the StartsWith test at 182, not an exact match.
+            // This item reaches WriteFile through its StartsWith test, not an exact match.
             ErrorCombo.Items.Add("HTTP response");
             ErrorCombo.Items.Add("interrupted due to timeout");
             ErrorCombo.Items.Add("Invalid destination host name encountered");
@@ -512,8 +512,8 @@ namespace JalviTec
             ErrorCombo.Items.Add("No keys have been defined for an event with Event ID");
             ErrorCombo.Items.Add("No database configuration files");
             ErrorCombo.Items.Add("did not match the common regular expression");
-            // The leading space is part of the key at 251. Because the list is sorted, it may sort
-            // apart from the other items that start with letters.
+            // The leading space is part of its key in WriteFile. Because the list is sorted, it may
+            // sort apart from the other items that start with letters.
             ErrorCombo.Items.Add(" Duplicate Unique Id");
             ErrorCombo.Items.Add("cannot be cast");
             ErrorCombo.Items.Add("Event with duplicate ID");
