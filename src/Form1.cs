@@ -1470,8 +1470,7 @@ namespace JalviTec
             CountingSearchesChecked();
             FirstFiles.Clear();
             // StartTime is formatted with the current culture's date format.
-            DateTime T = DateTime.Now;
-            StartTime = T.ToString();
+            StartTime = DateTime.Now.ToString();
             CountOfFiles = 0;
             if (CustomSearch.Text.EndsWith(";"))
             {
@@ -1668,7 +1667,7 @@ namespace JalviTec
                 // Progress counts finished files. A single-file scan adds exactly 1.
                 Form2.Progress += 1;
             }
-            catch (Exception f)
+            catch (Exception error)
             {
                 // Any exception ends the scan, and the completion handler still moves on to the
                 // results. In command-line mode the message box is skipped so nothing blocks an
@@ -1676,7 +1675,7 @@ namespace JalviTec
                 ErrorOccured = 1;
                 if (!(Environment.GetCommandLineArgs().Length.Equals(15)))
                 {
-                    MessageBox.Show(f.Message.ToString() + "\r\n" + "We! Analyze Will Stop The Analysis And Move To Results.", "We! Analyze", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(error.Message.ToString() + "\r\n" + "We! Analyze Will Stop The Analysis And Move To Results.", "We! Analyze", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -1824,12 +1823,12 @@ namespace JalviTec
                     Form2.Progress += 1;
                 }
             }
-            catch (Exception f)
+            catch (Exception error)
             {
                 ErrorOccured = 1;
                 if (!(Environment.GetCommandLineArgs().Length.Equals(15)))
                 {
-                    MessageBox.Show(f.Message.ToString() + "\r\n" + "We! Analyze Will Stop The Analysis And Move To Results.", "We! Analyze", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(error.Message.ToString() + "\r\n" + "We! Analyze Will Stop The Analysis And Move To Results.", "We! Analyze", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

@@ -126,11 +126,11 @@ namespace JalviTec
                     MessageBox.Show("Select Error Type To Continue.", "We! Analyze", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            catch (Exception SS)
+            catch (Exception error)
             {
                 // Any failure, such as an unwritable temp folder or a missing resource, is shown
                 // only as its message text, and the view keeps the last document.
-                MessageBox.Show(SS.Message.ToString());
+                MessageBox.Show(error.Message.ToString());
             }
         }
 
